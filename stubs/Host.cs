@@ -18,6 +18,9 @@ namespace ScreenRuntime.Stubs
         /// </summary>
         public List<string[]> Messages { get; } = new List<string[]>();
 
+        /// <summary>
+        /// Keeps the message, its five values in the order passed.
+        /// </summary>
         public void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sDetail, string sLevel)
         {
             Messages.Add(new[] { sErrNumber, sErrMessage, sMethod, sDetail, sLevel });
@@ -34,6 +37,9 @@ namespace ScreenRuntime.Stubs
         /// </summary>
         public MessageObject Message { get; } = new MessageObject();
 
+        /// <summary>
+        /// Answers the message object this session manager holds.
+        /// </summary>
         public IMessage GetMessageObject()
         {
             return Message;
