@@ -71,24 +71,61 @@ namespace ScreenHost
             bool bAsPassed = htContextItems == htPassed && htContextItems.Count == 1 && (string)htContextItems["sTabName"] == "main" && ISManager == ISPassed && ISMContext == oContext;
             Print(sScreenName, 1, "open a screen", "answers " + b1 + " " + b2 + " " + b3 + " " + b4 + ", context items, session manager and context as passed: " + bAsPassed);
 
-            Print(sScreenName, 2, "controls and variables", "GetControl null: " + (oIlbo.GetControl("btnSave") == null) + ", GetVariable null: " + (oIlbo.GetVariable("sUserName") == null));
+            string sControlID = "btnSave";
+            string sVariable = "sUserName";
+            Print(sScreenName, 2, "controls and variables", "GetControl_Start null: " + (oCallOut.GetControl_Start(ref htContextItems, ref sControlID) == null)
+                + ", GetControl null: " + (oIlbo.GetControl(sControlID) == null)
+                + ", GetControl_End null: " + (oCallOut.GetControl_End(ref htContextItems, ref sControlID) == null)
+                + ", GetVariable null: " + (oIlbo.GetVariable(sVariable) == null)
+                + ", its hook null: " + (oCallOut.GetVariable(ref sVariable, ref htContextItems) == null));
 
-            oIlbo.SetDataItem("lnkMain", "sCustomer", 1, "C001");
-            Print(sScreenName, 3, "data items", "GetDataItem \"" + oIlbo.GetDataItem("lnkMain", "sCustomer", 1) + "\", GetDataItemInstances " + oIlbo.GetDataItemInstances("lnkMain", "sCustomer"));
+            string sLinkID = "lnkMain";
+            string sDataItemName = "sCustomer";
+            long nInstance = 1;
+            string sValue = "C001";
+            oCallOut.SetDataItem_Start(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems);
+            oIlbo.SetDataItem(sLinkID, sDataItemName, nInstance, sValue);
+            oCallOut.SetDataItem_End(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems);
+            Print(sScreenName, 3, "data items", "GetDataItem_Start \"" + oCallOut.GetDataItem_Start(ref sLinkID, ref sDataItemName, ref nInstance, ref htContextItems)
+                + "\", GetDataItem \"" + oIlbo.GetDataItem(sLinkID, sDataItemName, nInstance)
+                + "\", GetDataItem_End \"" + oCallOut.GetDataItem_End(ref sLinkID, ref sDataItemName, ref nInstance, ref htContextItems)
+                + "\", GetDataItemInstances_Start " + oCallOut.GetDataItemInstances_Start(ref sLinkID, ref sDataItemName, ref htContextItems)
+                + ", GetDataItemInstances " + oIlbo.GetDataItemInstances(sLinkID, sDataItemName)
+                + ", GetDataItemInstances_End " + oCallOut.GetDataItemInstances_End(ref sLinkID, ref sDataItemName, ref htContextItems));
 
             XmlDocument oDocument = new XmlDocument();
             oDocument.LoadXml("<screen tab=\"main\"><item name=\"sCustomer\">C001</item></screen>");
             XmlNode nodeScreenInfo = oDocument.DocumentElement;
             string sXml = nodeScreenInfo.OuterXml;
-            oIlbo.GetScreenData("main", nodeScreenInfo);
-            oIlbo.UpdateScreenData("main", nodeScreenInfo);
-            oIlbo.GetTaskData("main", "tskSave", nodeScreenInfo);
+            string sTabName = "main";
+            string sTaskName = "tskSave";
+            oCallOut.GetScreenData_Start(ref sTabName, ref nodeScreenInfo, ref htContextItems);
+            oIlbo.GetScreenData(sTabName, nodeScreenInfo);
+            oCallOut.GetScreenData_End(ref sTabName, ref nodeScreenInfo, ref htContextItems);
+            oCallOut.UpdateScreenData_Start(ref sTabName, ref nodeScreenInfo, ref htContextItems);
+            oCallOut.UpdateScreenData_Inside_SelectCase_TabName(ref sTabName, ref nodeScreenInfo, ref htContextItems);
+            oIlbo.UpdateScreenData(sTabName, nodeScreenInfo);
+            oCallOut.UpdateScreenData_End(ref sTabName, ref nodeScreenInfo, ref htContextItems);
+            oCallOut.GetTaskData_Start(ref sTabName, ref sTaskName, ref nodeScreenInfo);
+            oIlbo.GetTaskData(sTabName, sTaskName, nodeScreenInfo);
+            oCallOut.GetTaskData_End(ref sTabName, ref sTaskName, ref nodeScreenInfo);
+            oCallOut.ResetControls_Start(ref htContextItems);
             oIlbo.ResetControls();
-            Print(sScreenName, 4, "screen and task data", "screen node XML as it was: " + (nodeScreenInfo.OuterXml == sXml) + ", GetDisplayURL \"" + oIlbo.GetDisplayURL("main") + "\"");
+            oCallOut.ResetControls_End(ref htContextItems);
+            Print(sScreenName, 4, "screen and task data", "screen node XML as it was: " + (nodeScreenInfo == oDocument.DocumentElement && nodeScreenInfo.OuterXml == sXml)
+                + ", GetDisplayURL_Start \"" + oCallOut.GetDisplayURL_Start(ref sTabName)
+                + "\", GetDisplayURL \"" + oIlbo.GetDisplayURL(sTabName)
+                + "\", GetDisplayURL_End \"" + oCallOut.GetDisplayURL_End(ref sTabName) + "\"");
 
-            oContext.SetContextValue("sMode", "edit");
-            object oValue = oContext.GetContextValue("sMode");
-            Print(sScreenName, 5, "context values", "GetContextValue " + oValue + " (" + oValue.GetType().Name + ")");
+            string sContextName = "sMode";
+            object sContextValue = "edit";
+            oCallOut.SetContextValue_Start(ref sContextName, ref sContextValue, ref htContextItems);
+            oContext.SetContextValue(sContextName, sContextValue);
+            oCallOut.SetContextValue_End(ref sContextName, ref sContextValue, ref htContextItems);
+            object oStartValue = oCallOut.GetContextValue_Start(ref sContextName, ref htContextItems);
+            object oValue = oContext.GetContextValue(sContextName);
+            object oEndValue = oCallOut.GetContextValue_End(ref sContextName, ref htContextItems);
+            Print(sScreenName, 5, "context values", "GetContextValue_Start null: " + (oStartValue == null) + ", GetContextValue " + oValue + " (" + oValue.GetType().Name + "), GetContextValue_End null: " + (oEndValue == null));
 
             IMessage IMsg = ISManager.GetMessageObject();
             IScreenObjectLauncher IHandler = null;
@@ -99,9 +136,17 @@ namespace ScreenHost
             string[] sTargetURLs = new string[6];
             List<bool> lstAnswers = new List<bool>
             {
+                oCallOut.PreProcess1_Start(ref htContextItems),
                 oIlbo.PreProcess1(),
+                oCallOut.PreProcess1_End(ref htContextItems),
+                oCallOut.PreProcess2_Start(ref htContextItems),
                 oIlbo.PreProcess2(),
+                oCallOut.PreProcess2_After_ExecuteService(ref htContextItems),
+                oCallOut.PreProcess2_End(ref htContextItems),
+                oCallOut.PreProcess3_Start(ref htContextItems),
                 oIlbo.PreProcess3(),
+                oCallOut.PreProcess3_After_ExecuteService(ref htContextItems),
+                oCallOut.PreProcess3_End(ref htContextItems),
                 oIlbo.PerformTask("btnSave", "click", "", out sTargetURLs[0]),
                 oCallOut.PerformTask_Start("btnSave", "click", "", out sTargetURLs[1], ref htContextItems),
                 oCallOut.PerformTask_After_Context("btnSave", "click", "", out sTargetURLs[2], ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker),
@@ -140,15 +185,49 @@ namespace ScreenHost
             string sTargetURL;
             oCallOut.InitializeControls_ErrHdlr(ref htContextItems, ref ex);
             bAsPassed = ex == exPassed;
-            lstAnswers = new List<bool> { oCallOut.PerformTask_ErrHdlr("btnSave", "click", "", out sTargetURL, ref htContextItems, ref ex) };
+            oCallOut.AddViewInfo_ErrHdlr(ref htContextItems, ref ISManager, ref ISMContext, ref ex);
+            bAsPassed &= ex == exPassed;
+            string sAnswers = "GetControl null: " + (oCallOut.GetControl_ErrHdlr(ref htContextItems, ref sControlID, ref ex) == null);
+            bAsPassed &= ex == exPassed;
+            oCallOut.SetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems, ref ex);
+            bAsPassed &= ex == exPassed;
+            sAnswers += ", GetDataItem \"" + oCallOut.GetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref htContextItems, ref ex) + "\"";
+            bAsPassed &= ex == exPassed;
+            sAnswers += ", GetDataItemInstances " + oCallOut.GetDataItemInstances_ErrHdlr(ref sLinkID, ref sDataItemName, ref htContextItems, ref ex);
+            bAsPassed &= ex == exPassed;
+            oCallOut.GetScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref htContextItems, ref ex);
+            bAsPassed &= ex == exPassed;
+            oCallOut.UpdateScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref htContextItems, ref ex);
+            bAsPassed &= ex == exPassed;
+            oCallOut.GetTaskData_ErrHdlr(ref sTabName, ref sTaskName, ref nodeScreenInfo, ref ex);
+            bAsPassed &= ex == exPassed;
+            sAnswers += ", GetDisplayURL \"" + oCallOut.GetDisplayURL_ErrHdlr(ref sTabName, ref ex) + "\"";
+            bAsPassed &= ex == exPassed;
+            oCallOut.ResetControls_ErrHdlr(ref htContextItems, ref ex);
+            bAsPassed &= ex == exPassed;
+            oCallOut.SetContextValue_ErrHdlr(ref sContextName, ref sContextValue, ref htContextItems, ref ex);
+            bAsPassed &= ex == exPassed;
+            sAnswers += ", GetContextValue null: " + (oCallOut.GetContextValue_ErrHdlr(ref sContextName, ref htContextItems, ref ex) == null);
+            bAsPassed &= ex == exPassed;
+            lstAnswers = new List<bool> { oCallOut.PreProcess1_ErrHdlr(ref htContextItems, ref ex) };
+            bAsPassed &= ex == exPassed;
+            lstAnswers.Add(oCallOut.PreProcess2_ErrHdlr(ref htContextItems, ref ex));
+            bAsPassed &= ex == exPassed;
+            lstAnswers.Add(oCallOut.PreProcess3_ErrHdlr(ref htContextItems, ref ex));
+            bAsPassed &= ex == exPassed;
+            lstAnswers.Add(oCallOut.PerformTask_ErrHdlr("btnSave", "click", "", out sTargetURL, ref htContextItems, ref ex));
             bAsPassed &= ex == exPassed;
             lstAnswers.Add(oCallOut.ExecuteService_ErrHdlr(ref sServiceName, ref ex));
             bAsPassed &= ex == exPassed;
             lstAnswers.Add(oCallOut.BeginPerformTask_ErrHdlr(cb, reqState, ref htContextItems, ref ex));
             bAsPassed &= ex == exPassed;
+            lstAnswers.Add(oCallOut.BeginExecuteService_ErrHdlr(cb, reqState, ref ex));
+            bAsPassed &= ex == exPassed;
             lstAnswers.Add(oCallOut.EndPerformTask_ErrHdlr(ar, ref htContextItems, ref ex));
             bAsPassed &= ex == exPassed;
-            Print(sScreenName, 8, "a failed step", "answers " + string.Join(" ", lstAnswers) + ", target URL \"" + sTargetURL + "\", exception as passed: " + bAsPassed);
+            lstAnswers.Add(oCallOut.EndExecuteService_ErrHdlr(ref ar, ref ex));
+            bAsPassed &= ex == exPassed;
+            Print(sScreenName, 8, "a failed step", sAnswers + ", the bool ones " + string.Join(" ", lstAnswers) + ", target URL \"" + sTargetURL + "\", exception as passed: " + bAsPassed);
 
             MethodInfo oFillMessageObject = oScreen.GetType().GetMethod("FillMessageObject");
             oFillMessageObject.Invoke(oScreen, new object[] { sScreenName + " : example host", "ILBO0009", "example failure" });

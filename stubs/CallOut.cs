@@ -2,14 +2,18 @@
 // class while it opens the screen and performs a task, synchronously or asynchronously.
 using System;
 using System.Collections.Generic;
+using System.Xml;
 using Ramco.VW.RT.State;
+using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 
 namespace Plf.Ramco.WebCallout.Interface
 {
     /// <summary>
     /// Stage hooks of a screen. Each takes the context items of the call, and the later stages the
-    /// session manager, context, message object, launcher and data broker too.
+    /// session manager, context, message object, launcher and data broker too. Around a step X of
+    /// its own the runtime calls X_Start before it and X_End after it, and hands the exception of a
+    /// failed step to X_ErrHdlr.
     /// </summary>
     public interface IIlboCallOut
     {
@@ -22,6 +26,43 @@ namespace Plf.Ramco.WebCallout.Interface
         void InitializeControls_End(ref Dictionary<string, object> htContextItems);
         bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems);
         bool Constructor_End(ref Dictionary<string, object> htContextItems);
+
+        IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID);
+        IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID);
+        IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems);
+
+        void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems);
+        void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems);
+        string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems);
+        string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems);
+        long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems);
+        long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems);
+
+        void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems);
+        void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems);
+        void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems);
+        void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems);
+        void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems);
+        void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo);
+        void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo);
+        string GetDisplayURL_Start(ref string sTabName);
+        string GetDisplayURL_End(ref string sTabName);
+        void ResetControls_Start(ref Dictionary<string, object> htContextItems);
+        void ResetControls_End(ref Dictionary<string, object> htContextItems);
+
+        void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems);
+        void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems);
+        object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems);
+        object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems);
+
+        bool PreProcess1_Start(ref Dictionary<string, object> htContextItems);
+        bool PreProcess1_End(ref Dictionary<string, object> htContextItems);
+        bool PreProcess2_Start(ref Dictionary<string, object> htContextItems);
+        bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems);
+        bool PreProcess2_End(ref Dictionary<string, object> htContextItems);
+        bool PreProcess3_Start(ref Dictionary<string, object> htContextItems);
+        bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems);
+        bool PreProcess3_End(ref Dictionary<string, object> htContextItems);
 
         bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems);
         bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker);
@@ -44,9 +85,26 @@ namespace Plf.Ramco.WebCallout.Interface
         bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult);
 
         void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx);
+        void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx);
+        IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx);
+        void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref Exception ex);
+        string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx);
+        long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx);
+        void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex);
+        void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex);
+        void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex);
+        string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex);
+        void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx);
+        void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems, ref Exception ex);
+        object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex);
+        bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex);
+        bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex);
+        bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex);
         bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref Exception ex);
         bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex);
         bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex);
+        bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex);
         bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref Exception ex);
+        bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex);
     }
 }

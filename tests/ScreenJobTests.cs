@@ -78,52 +78,99 @@ namespace cusmodcus_.Tests
         [MemberData(nameof(Screens))]
         public void ControlsAndVariables_AreNull(string sScreenName)
         {
-            IILBO oScreen = (IILBO)Create(sScreenName);
+            object oScreen = Create(sScreenName);
+            IILBO oIlbo = (IILBO)oScreen;
+            IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
+            Dictionary<string, object> htContextItems = new Dictionary<string, object>();
+            string sControlID = "btnSave";
+            string sVariable = "sUserName";
 
-            Assert.Null(oScreen.GetControl("btnSave"));
-            Assert.Null(oScreen.GetVariable("sUserName"));
+            Assert.Null(oCallOut.GetControl_Start(ref htContextItems, ref sControlID));
+            Assert.Null(oIlbo.GetControl(sControlID));
+            Assert.Null(oCallOut.GetControl_End(ref htContextItems, ref sControlID));
+            Assert.Null(oIlbo.GetVariable(sVariable));
+            Assert.Null(oCallOut.GetVariable(ref sVariable, ref htContextItems));
         }
 
         [Theory]
         [MemberData(nameof(Screens))]
         public void DataItems_StoreNothingAndAnswerEmptyWithOneInstance(string sScreenName)
         {
-            IILBO oScreen = (IILBO)Create(sScreenName);
+            object oScreen = Create(sScreenName);
+            IILBO oIlbo = (IILBO)oScreen;
+            IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
+            Dictionary<string, object> htContextItems = new Dictionary<string, object>();
+            string sLinkID = "lnkMain";
+            string sDataItemName = "sCustomer";
+            long nInstance = 2;
+            string sValue = "C001";
 
-            oScreen.SetDataItem("lnkMain", "sCustomer", 2, "C001");
+            oCallOut.SetDataItem_Start(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems);
+            oIlbo.SetDataItem(sLinkID, sDataItemName, nInstance, sValue);
+            oCallOut.SetDataItem_End(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems);
 
-            Assert.Equal("", oScreen.GetDataItem("lnkMain", "sCustomer", 2));
-            Assert.Equal(1, oScreen.GetDataItemInstances("lnkMain", "sCustomer"));
+            Assert.Equal("", oCallOut.GetDataItem_Start(ref sLinkID, ref sDataItemName, ref nInstance, ref htContextItems));
+            Assert.Equal("", oIlbo.GetDataItem(sLinkID, sDataItemName, nInstance));
+            Assert.Equal("", oCallOut.GetDataItem_End(ref sLinkID, ref sDataItemName, ref nInstance, ref htContextItems));
+            Assert.Equal(1, oCallOut.GetDataItemInstances_Start(ref sLinkID, ref sDataItemName, ref htContextItems));
+            Assert.Equal(1, oIlbo.GetDataItemInstances(sLinkID, sDataItemName));
+            Assert.Equal(1, oCallOut.GetDataItemInstances_End(ref sLinkID, ref sDataItemName, ref htContextItems));
         }
 
         [Theory]
         [MemberData(nameof(Screens))]
         public void ScreenAndTaskData_LeaveTheScreenNodeAsItWas(string sScreenName)
         {
-            IILBO oScreen = (IILBO)Create(sScreenName);
+            object oScreen = Create(sScreenName);
+            IILBO oIlbo = (IILBO)oScreen;
+            IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
+            Dictionary<string, object> htContextItems = new Dictionary<string, object>();
             XmlDocument oDocument = new XmlDocument();
             oDocument.LoadXml("<screen tab=\"main\"><item name=\"sCustomer\">C001</item></screen>");
             XmlNode nodeScreenInfo = oDocument.DocumentElement;
             string sXml = nodeScreenInfo.OuterXml;
+            string sTabName = "main";
+            string sTaskName = "tskSave";
 
-            oScreen.GetScreenData("main", nodeScreenInfo);
-            oScreen.UpdateScreenData("main", nodeScreenInfo);
-            oScreen.GetTaskData("main", "tskSave", nodeScreenInfo);
-            oScreen.ResetControls();
+            oCallOut.GetScreenData_Start(ref sTabName, ref nodeScreenInfo, ref htContextItems);
+            oIlbo.GetScreenData(sTabName, nodeScreenInfo);
+            oCallOut.GetScreenData_End(ref sTabName, ref nodeScreenInfo, ref htContextItems);
+            oCallOut.UpdateScreenData_Start(ref sTabName, ref nodeScreenInfo, ref htContextItems);
+            oCallOut.UpdateScreenData_Inside_SelectCase_TabName(ref sTabName, ref nodeScreenInfo, ref htContextItems);
+            oIlbo.UpdateScreenData(sTabName, nodeScreenInfo);
+            oCallOut.UpdateScreenData_End(ref sTabName, ref nodeScreenInfo, ref htContextItems);
+            oCallOut.GetTaskData_Start(ref sTabName, ref sTaskName, ref nodeScreenInfo);
+            oIlbo.GetTaskData(sTabName, sTaskName, nodeScreenInfo);
+            oCallOut.GetTaskData_End(ref sTabName, ref sTaskName, ref nodeScreenInfo);
+            oCallOut.ResetControls_Start(ref htContextItems);
+            oIlbo.ResetControls();
+            oCallOut.ResetControls_End(ref htContextItems);
 
+            Assert.Same(oDocument.DocumentElement, nodeScreenInfo);
             Assert.Equal(sXml, nodeScreenInfo.OuterXml);
-            Assert.Equal("", oScreen.GetDisplayURL("main"));
+            Assert.Equal("", oCallOut.GetDisplayURL_Start(ref sTabName));
+            Assert.Equal("", oIlbo.GetDisplayURL(sTabName));
+            Assert.Equal("", oCallOut.GetDisplayURL_End(ref sTabName));
         }
 
         [Theory]
         [MemberData(nameof(Screens))]
-        public void ContextValues_StoreNothingAndAnswerTrue(string sScreenName)
+        public void ContextValues_StoreNothingAndAnswerTrueWhileTheirHooksAnswerNull(string sScreenName)
         {
-            IContext oScreen = (IContext)Create(sScreenName);
+            object oScreen = Create(sScreenName);
+            IContext oContext = (IContext)oScreen;
+            IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
+            Dictionary<string, object> htContextItems = new Dictionary<string, object>();
+            string sContextName = "sMode";
+            object sContextValue = "edit";
 
-            oScreen.SetContextValue("sMode", "edit");
+            oCallOut.SetContextValue_Start(ref sContextName, ref sContextValue, ref htContextItems);
+            oContext.SetContextValue(sContextName, sContextValue);
+            oCallOut.SetContextValue_End(ref sContextName, ref sContextValue, ref htContextItems);
 
-            Assert.Equal(true, oScreen.GetContextValue("sMode"));
+            Assert.Null(oCallOut.GetContextValue_Start(ref sContextName, ref htContextItems));
+            Assert.Equal(true, oContext.GetContextValue(sContextName));
+            Assert.Null(oCallOut.GetContextValue_End(ref sContextName, ref htContextItems));
         }
 
         [Theory]
@@ -145,9 +192,17 @@ namespace cusmodcus_.Tests
             string sTargetURL;
             List<string> lstTargetURLs = new List<string>();
 
+            Assert.True(oCallOut.PreProcess1_Start(ref htContextItems));
             Assert.True(oIlbo.PreProcess1());
+            Assert.True(oCallOut.PreProcess1_End(ref htContextItems));
+            Assert.True(oCallOut.PreProcess2_Start(ref htContextItems));
             Assert.True(oIlbo.PreProcess2());
+            Assert.True(oCallOut.PreProcess2_After_ExecuteService(ref htContextItems));
+            Assert.True(oCallOut.PreProcess2_End(ref htContextItems));
+            Assert.True(oCallOut.PreProcess3_Start(ref htContextItems));
             Assert.True(oIlbo.PreProcess3());
+            Assert.True(oCallOut.PreProcess3_After_ExecuteService(ref htContextItems));
+            Assert.True(oCallOut.PreProcess3_End(ref htContextItems));
             Assert.True(oIlbo.PerformTask("btnSave", "click", "", out sTargetURL));
             lstTargetURLs.Add(sTargetURL);
             Assert.True(oCallOut.PerformTask_Start("btnSave", "click", "", out sTargetURL, ref htContextItems));
@@ -212,17 +267,60 @@ namespace cusmodcus_.Tests
 
         [Theory]
         [MemberData(nameof(Screens))]
-        public void FailedStep_ErrorHandlersAnswerTrueAndHandBackTheException(string sScreenName)
+        public void FailedStep_ErrorHandlersAnswerWhatTheirStepAnswersAndHandBackTheException(string sScreenName)
         {
-            IIlboCallOut oCallOut = (IIlboCallOut)Create(sScreenName);
+            object oScreen = Create(sScreenName);
+            IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
             Dictionary<string, object> htContextItems = new Dictionary<string, object>();
+            ISessionManager ISManager = new SessionManager();
+            IContext ISMContext = (IContext)oScreen;
+            XmlNode nodeScreenInfo = new XmlDocument().CreateElement("screen");
             Exception exPassed = new InvalidOperationException("service down");
             Exception ex = exPassed;
+            string sControlID = "btnSave";
+            string sLinkID = "lnkMain";
+            string sDataItemName = "sCustomer";
+            long nInstance = 1;
+            string sValue = "C001";
+            string sTabName = "main";
+            string sTaskName = "tskSave";
+            string sContextName = "sMode";
+            object sContextValue = "edit";
             string sServiceName = "svcSave";
             string sTargetURL;
             IAsyncResult ar = Task.FromResult(true);
 
             oCallOut.InitializeControls_ErrHdlr(ref htContextItems, ref ex);
+            Assert.Same(exPassed, ex);
+            oCallOut.AddViewInfo_ErrHdlr(ref htContextItems, ref ISManager, ref ISMContext, ref ex);
+            Assert.Same(exPassed, ex);
+            Assert.Null(oCallOut.GetControl_ErrHdlr(ref htContextItems, ref sControlID, ref ex));
+            Assert.Same(exPassed, ex);
+            oCallOut.SetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems, ref ex);
+            Assert.Same(exPassed, ex);
+            Assert.Equal("", oCallOut.GetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref htContextItems, ref ex));
+            Assert.Same(exPassed, ex);
+            Assert.Equal(1, oCallOut.GetDataItemInstances_ErrHdlr(ref sLinkID, ref sDataItemName, ref htContextItems, ref ex));
+            Assert.Same(exPassed, ex);
+            oCallOut.GetScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref htContextItems, ref ex);
+            Assert.Same(exPassed, ex);
+            oCallOut.UpdateScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref htContextItems, ref ex);
+            Assert.Same(exPassed, ex);
+            oCallOut.GetTaskData_ErrHdlr(ref sTabName, ref sTaskName, ref nodeScreenInfo, ref ex);
+            Assert.Same(exPassed, ex);
+            Assert.Equal("", oCallOut.GetDisplayURL_ErrHdlr(ref sTabName, ref ex));
+            Assert.Same(exPassed, ex);
+            oCallOut.ResetControls_ErrHdlr(ref htContextItems, ref ex);
+            Assert.Same(exPassed, ex);
+            oCallOut.SetContextValue_ErrHdlr(ref sContextName, ref sContextValue, ref htContextItems, ref ex);
+            Assert.Same(exPassed, ex);
+            Assert.Null(oCallOut.GetContextValue_ErrHdlr(ref sContextName, ref htContextItems, ref ex));
+            Assert.Same(exPassed, ex);
+            Assert.True(oCallOut.PreProcess1_ErrHdlr(ref htContextItems, ref ex));
+            Assert.Same(exPassed, ex);
+            Assert.True(oCallOut.PreProcess2_ErrHdlr(ref htContextItems, ref ex));
+            Assert.Same(exPassed, ex);
+            Assert.True(oCallOut.PreProcess3_ErrHdlr(ref htContextItems, ref ex));
             Assert.Same(exPassed, ex);
             Assert.True(oCallOut.PerformTask_ErrHdlr("btnSave", "click", "", out sTargetURL, ref htContextItems, ref ex));
             Assert.Equal("", sTargetURL);
@@ -231,7 +329,11 @@ namespace cusmodcus_.Tests
             Assert.Same(exPassed, ex);
             Assert.True(oCallOut.BeginPerformTask_ErrHdlr(arDone => { }, new VWRequestState(), ref htContextItems, ref ex));
             Assert.Same(exPassed, ex);
+            Assert.True(oCallOut.BeginExecuteService_ErrHdlr(arDone => { }, new VWRequestState(), ref ex));
+            Assert.Same(exPassed, ex);
             Assert.True(oCallOut.EndPerformTask_ErrHdlr(ar, ref htContextItems, ref ex));
+            Assert.Same(exPassed, ex);
+            Assert.True(oCallOut.EndExecuteService_ErrHdlr(ref ar, ref ex));
             Assert.Same(exPassed, ex);
         }
 
