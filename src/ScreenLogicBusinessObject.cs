@@ -2013,12 +2013,12 @@ namespace cusmodcus_
                 // The session entry under "SessionManager" must be an ISessionManager.
                 // HttpContext.Current is null off a request thread, and an entry of another type
                 // fails the cast. Either case ends in the empty catch below.
-                ISessionManager Context = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage Msg = Context.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The error code goes first, the message text second and the method label third.
                 // Callers build the label with their argument values already spliced in, so the
                 // full context travels in that one string.
-                Msg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
 
 
             }

@@ -1953,10 +1953,10 @@ namespace cusmodcus_
                 // InvalidCastException here. Either ends in the empty catch below, and nothing is
                 // recorded.
                 ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMessage1 = ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The fourth argument is always an empty string and the fifth always "5", for
                 // every message this class records.
-                IMessage1.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch
             {

@@ -2258,13 +2258,12 @@ namespace cusmodcus_
                 // HttpContext.Current and its Session are set. Outside a request, or without
                 // session state, the cast or the call below throws, and the catch below discards
                 // it.
-                ISessionManager isManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage imsg;
-                imsg = isManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The message number, the message text and the method label are passed straight to
                 // the session message list. The last argument is always "5" for every message from
                 // this class.
-                imsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

@@ -1867,11 +1867,11 @@ namespace cusmodcus_
             {
                 // HttpContext.Current and the session are both needed. With no request context, or
                 // a session without this entry, the lookup or cast throws.
-                ISessionManager _iSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage invalidMsg = _iSessionManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // This call receives the error code first and the method label third, the reverse
                 // of this method's own parameter order.
-                invalidMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception) { }
         }
