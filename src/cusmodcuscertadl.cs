@@ -2331,12 +2331,10 @@ namespace cusmodcus_
             // "SessionManager" entry, the message is silently dropped.
             try
             {
-                ISessionManager ISManager;
-                IMessage IMsg;
                 // The session manager is looked up per request under the "SessionManager" key. A
                 // missing key gives null, and the next line then throws into the empty catch.
-                ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMsg = ISManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The method context goes in the third argument and the error code first. The
                 // remaining two arguments are passed through unchanged for every error.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
