@@ -59,17 +59,17 @@ namespace ScreenHost
             ISessionManager ISPassed = (ISessionManager)HttpContext.Current.Session["SessionManager"];
             ISessionManager ISManager = ISPassed;
             IContext ISMContext = oContext;
-            bool b1 = oCallOut.Constructor_Start(ref htContextItems);
+            bool bStart = oCallOut.Constructor_Start(ref htContextItems);
             oCallOut.AddViewInfo_Start(ref htContextItems);
             oCallOut.AddViewInfo_After_Context(ref htContextItems, ref ISManager, ref ISMContext);
             oCallOut.AddViewInfo_End(ref htContextItems, ref ISManager, ref ISMContext);
-            bool b2 = oCallOut.Constructor_After_AddViewInfo(ref htContextItems);
+            bool bAfterAddViewInfo = oCallOut.Constructor_After_AddViewInfo(ref htContextItems);
             oCallOut.InitializeControls_Start(ref htContextItems);
             oCallOut.InitializeControls_End(ref htContextItems);
-            bool b3 = oCallOut.Constructor_After_InitializeControls(ref htContextItems);
-            bool b4 = oCallOut.Constructor_End(ref htContextItems);
+            bool bAfterInitializeControls = oCallOut.Constructor_After_InitializeControls(ref htContextItems);
+            bool bEnd = oCallOut.Constructor_End(ref htContextItems);
             bool bAsPassed = htContextItems == htPassed && htContextItems.Count == 1 && (string)htContextItems["sTabName"] == "main" && ISManager == ISPassed && ISMContext == oContext;
-            Print(sScreenName, 1, "open a screen", "answers " + b1 + " " + b2 + " " + b3 + " " + b4 + ", context items, session manager and context as passed: " + bAsPassed);
+            Print(sScreenName, 1, "open a screen", "answers " + bStart + " " + bAfterAddViewInfo + " " + bAfterInitializeControls + " " + bEnd + ", context items, session manager and context as passed: " + bAsPassed);
 
             string sControlID = "btnSave";
             string sVariable = "sUserName";
